@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("DeepL.Models.Statistics.Test")]
+
+namespace DeepL.Models.Statistics;
+
+internal class AssemblyInfo
+{
+}
