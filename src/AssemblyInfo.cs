@@ -1,9 +1,3 @@
 using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("DeepL.Models.Statistics.Test")]
-
-namespace DeepL.Models.Statistics;
-
-internal class AssemblyInfo
-{
-}
